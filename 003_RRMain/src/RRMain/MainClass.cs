@@ -4,6 +4,7 @@ using System.IO;
 using System.Diagnostics;
 using System.Xml;
 
+using QXServices;
 using ZALMETRO.Web;
 
 namespace RRMain

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 
+using QXServices;
 using ZALMETRO.Web;
 
 namespace ZALMETRO.Web
