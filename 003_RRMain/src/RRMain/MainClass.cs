@@ -111,7 +111,7 @@ namespace RRMain
 
                             string ds = zalmetro.ZALMETRO_GetProcessDatastore(profileID);
                                                         
-                            string guid = buildFolder.Substring(buildFolder.LastIndexOf(@"\") + 1);
+                            string guid = Path.GetFileName(buildFolder);
 
                             XmlNode xPageList = xZALMETRO.SelectSingleNode("ZALMETRO/Case/PageList");
                             

@@ -286,7 +286,7 @@ namespace ZALMETRO.Web
             try
             {
                 if ( ws.GetProcessDataStoreWS(_processID, ref Repository, ref RepositoryType, 
-                    ref UNCPath, ref MaintainRepository, ref dataStore, _ccConnID, ref _ccErrTxt) )
+                    ref UNCPath, ref dataStore, ref MaintainRepository, _ccConnID, ref _ccErrTxt) )
                 {
                     ds = dataStore.ToString();
                 }
@@ -396,7 +396,7 @@ namespace ZALMETRO.Web
         public bool ZALMETRO_ReleaseBatch(int CaseID, string BatchName, string BatchProfile)
         {
             bool retVal = false;
-            object erc = "";
+            object erc = 0;
             object errTxt = "";
 
             try
