@@ -85,10 +85,11 @@ namespace BackEnd.Tests
         [Fact]
         public void TheInstallerInstallsTheServiceUnderItsOwnName()
         {
-            ServiceInstaller installer = new ProjectInstaller().Installers.OfType<ServiceInstaller>().Single();
+            ProjectInstaller installers = new ProjectInstaller();
+            ServiceInstaller installer = installers.Installers.OfType<ServiceInstaller>().Single();
             Assert.Equal("CCRRServer", installer.ServiceName);
             Assert.Equal(ServiceStartMode.Automatic, installer.StartType);
-            Assert.Equal(ServiceAccount.LocalSystem, new ProjectInstaller().Installers.OfType<ServiceProcessInstaller>().Single().Account);
+            Assert.Equal(ServiceAccount.LocalSystem, installers.Installers.OfType<ServiceProcessInstaller>().Single().Account);
 
             Process install = Process.Start(new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe RemoteReleaseServer.exe")
                 { WorkingDirectory = StubServer.Bin, UseShellExecute = false, RedirectStandardOutput = true });
