@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security;
 using System.Text;
 using System.Xml;
 
@@ -233,7 +234,7 @@ namespace QXWflowServer
                 string type = o is int ? "int" : o is bool ? "boolean" : o is DateTime ? "dateTime" : "string";
                 string text = o is bool ? XmlConvert.ToString((bool)o)
                     : o is DateTime ? XmlConvert.ToString((DateTime)o, XmlDateTimeSerializationMode.Unspecified) : o.ToString();
-                sb.Append("<" + v.Key + " xsi:type=\"xsd:" + type + "\">" + Escape(text) + "</" + v.Key + ">");
+                sb.Append("<" + v.Key + " xsi:type=\"xsd:" + type + "\">" + SecurityElement.Escape(text) + "</" + v.Key + ">");
             }
             return sb.Append("</m:" + response + "></soap:Body></soap:Envelope>").ToString();
         }
@@ -241,13 +242,8 @@ namespace QXWflowServer
         static string Fault(string message)
         {
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body><soap:Fault>"
-                + "<faultcode>soap:Server</faultcode><faultstring>" + Escape(message) + "</faultstring>"
+                + "<faultcode>soap:Server</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring>"
                 + "</soap:Fault></soap:Body></soap:Envelope>";
-        }
-
-        static string Escape(string text)
-        {
-            return System.Security.SecurityElement.Escape(text);
         }
 
         static void Reply(HttpListenerContext ctx, int status, string xml)
