@@ -30,7 +30,7 @@ namespace BackEnd.Tests
             string settings = Path.Combine(folder, "RemoteReleaseServer.exe.config");
             File.WriteAllText(settings, File.ReadAllText(settings).Replace("key=\"LogLevel\" value=\"3\"", "key=\"LogLevel\" value=\"" + logLevel + "\""));
             StubServer.BatchFolder(Path.Combine(folder, "batches"), guid, caseID);
-            stub.Config(folder, "./batches", "rrs");
+            stub.Config(folder, "rrs", "./batches");
 
             ProcessStartInfo start = new ProcessStartInfo("mono-service", "-l:service.lock -d:\"" + folder + "\" RemoteReleaseServer.exe")
                 { WorkingDirectory = folder, UseShellExecute = false };

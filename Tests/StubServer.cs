@@ -49,12 +49,15 @@ namespace BackEnd.Tests
             return zalmetro;
         }
 
-        // The service's shipped configuration file, pointed at this stub, a batch folder and a user.
-        public string Config(string folder, string batches, string user)
+        // The service's shipped configuration file, pointed at this stub, a user and batch folder paths.
+        public string Config(string folder, string user, params string[] batches)
         {
             XmlDocument config = new XmlDocument();
             config.Load(Path.Combine(Bin, "RemoteRelease.xml"));
-            config.SelectSingleNode("RRS/Paths/Path").InnerText = batches;
+            XmlNode paths = config.SelectSingleNode("RRS/Paths");
+            paths.RemoveAll();
+            foreach (string batch in batches)
+                paths.AppendChild(config.CreateElement("Path")).InnerText = batch;
             config.SelectSingleNode("RRS/ZALMETRO/Login/URL").InnerText = Url;
             config.SelectSingleNode("RRS/ZALMETRO/Login/Username").InnerText = user;
             string file = Path.Combine(folder, "RemoteRelease.xml");

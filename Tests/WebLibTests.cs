@@ -1,6 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
+using System.Xml;
 using Xunit;
 using ZALMETRO.Web;
 
@@ -60,28 +60,37 @@ namespace BackEnd.Tests
         [Fact]
         public void CreateThenStartABatchUploadsItsPagesAndBatchXmlAndReleasesIt()
         {
-            // ZALMETRO_StartBatch saves batch.xml to c:\temp\batch.xml. Under MONO_IOMAP=all Mono writes
-            // that to the folder c:/temp, but File.Exists does not map the relative path: the link with the
-            // literal name leads it there.
-            Directory.CreateDirectory("c:/temp");
-            Process.Start("ln", "-sf c:/temp/batch.xml \"c:\\temp\\batch.xml\"").WaitForExit();
             string page1 = Path.Combine(stub.Folder, "scan1.tif"), page2 = Path.Combine(stub.Folder, "scan2.tif");
             File.WriteAllText(page1, "first page");
             File.WriteAllText(page2, "second page");
             ZALMETRO_WebLib zalmetro = stub.Login();
 
-            int caseID = zalmetro.ZALMETRO_CreateBatch("Batch 1", 2, "Invoices");
+            int caseID = zalmetro.ZALMETRO_CreateBatch("Batch 1 <A & B>", 2, "Invoices");
             Assert.True(caseID > 0, zalmetro.ErrorText);
-            Assert.True(zalmetro.ZALMETRO_StartBatch(caseID, "Batch 1", "Invoices", page1 + "," + page2), zalmetro.ErrorText);
+            Assert.True(zalmetro.ZALMETRO_StartBatch(caseID, "Batch 1 <A & B>", "Invoices", page1 + "," + page2), zalmetro.ErrorText);
 
             string stored = Path.Combine(stub.Datastore("invoices"), zalmetro.FileGUID + ".batch");
             Assert.Equal("first page", File.ReadAllText(Path.Combine(stored, "image.1")));
             Assert.Equal("second page", File.ReadAllText(Path.Combine(stored, "image.2")));
-            string batchXml = File.ReadAllText(Path.Combine(stored, "batch.xml"));
-            Assert.Contains("<CaseID>" + caseID + "</CaseID>", batchXml);
-            Assert.Contains("<OriginalFileName>" + page2 + "</OriginalFileName>", batchXml);
+            XmlDocument batchXml = new XmlDocument();
+            batchXml.Load(Path.Combine(stored, "batch.xml"));
+            Assert.Equal(caseID.ToString(), batchXml.SelectSingleNode("ZALMETRO/Case/CaseInfo/CaseID").InnerText);
+            Assert.Equal("Batch 1 <A & B>", batchXml.SelectSingleNode("ZALMETRO/Case/Batch/Name").InnerText);
+            Assert.Equal(page2, batchXml.SelectSingleNode("ZALMETRO/Case/PageList/Page[2]/OriginalFileName").InnerText);
             Assert.False(zalmetro.ZALMETRO_ReleaseBatch(caseID, "Batch 1", "Invoices"));
             Assert.Equal("Case " + caseID + " was already released", zalmetro.ErrorText);
+            zalmetro.Dispose();
+        }
+
+        [Fact]
+        public void StartBatchWithAMissingFileFailsAndLeavesTheBatchUnreleased()
+        {
+            ZALMETRO_WebLib zalmetro = stub.Login();
+            int caseID = zalmetro.ZALMETRO_CreateBatch("Batch 7", 1, "Invoices");
+
+            Assert.False(zalmetro.ZALMETRO_StartBatch(caseID, "Batch 7", "Invoices", Path.Combine(stub.Folder, "missing.tif")));
+            Assert.Contains("missing.tif' does not exist", zalmetro.ErrorText);
+            Assert.True(zalmetro.ZALMETRO_ReleaseBatch(caseID, "Batch 7", "Invoices"), zalmetro.ErrorText);
             zalmetro.Dispose();
         }
 

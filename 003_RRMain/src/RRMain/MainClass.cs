@@ -40,8 +40,8 @@ namespace RRMain
                 // Get configration from Config file...
                 XmlDocument configDoc = new XmlDocument();
                 XmlTextReader tr = new XmlTextReader(configFile);
-                configDoc.Load(tr);   
-                tr.Close(); tr = null;
+                try { configDoc.Load(tr); }
+                finally { tr.Close(); tr = null; }
 
                 //Get Folders
                 System.Collections.ArrayList batchFolders = new System.Collections.ArrayList();
@@ -87,7 +87,8 @@ namespace RRMain
 
                     foreach (string buildFolder in batchFolders)
                     {
-                        
+                      try
+                      {
                         //see if we have a batch to process                    
                         string batchPath = buildFolder + @"\batch.xml";
                         TimeSpan ts = new TimeSpan(0, BatchDelay, 0);
@@ -98,9 +99,8 @@ namespace RRMain
                             //Retrieve Ccaseid, Name from xml filew batch.xml
                             XmlTextReader xCout = new XmlTextReader(buildFolder + @"\batch.xml");
                             xZALMETRO = new System.Xml.XmlDocument();
-                            xZALMETRO.Load(xCout);
-                            xCout.Close();
-                            xCout = null;
+                            try { xZALMETRO.Load(xCout); }
+                            finally { xCout.Close(); xCout = null; }
 
                             string bCaseID = xZALMETRO.SelectSingleNode("ZALMETRO/Case/CaseInfo/CaseID").InnerText;
                             string bName =  xZALMETRO.SelectSingleNode("ZALMETRO/Case/CaseInfo/Name").InnerText;
@@ -110,6 +110,7 @@ namespace RRMain
                             int profileID = zalmetro.ZALMETRO_GetUserProfile(bProfile);
 
                             string ds = zalmetro.ZALMETRO_GetProcessDatastore(profileID);
+                            if (ds == "") throw new Exception(zalmetro.ErrorText);
                                                         
                             string guid = Path.GetFileName(buildFolder);
 
@@ -121,12 +122,14 @@ namespace RRMain
                                 string oriFIleName=xNode.SelectSingleNode("OriginalFileName").InnerText;
                                 
                                 //  Upload Tiff Images
-                                zalmetro.ZALMETRO_UploadCaseFile(buildFolder + @"\" + fName, ds, guid, fName);
+                                if (!zalmetro.ZALMETRO_UploadCaseFile(buildFolder + @"\" + fName, ds, guid, fName))
+                                    throw new Exception(zalmetro.ErrorText);
                                 evtLog.WriteEntry("Process: Uploaded file '" + buildFolder + "\\" + fName + "'");
                             }
                             
                             //  UPload Batch.xml...
-                            zalmetro.ZALMETRO_UploadCaseFile( buildFolder + @"\batch.xml", ds, guid, "batch.xml");
+                            if (!zalmetro.ZALMETRO_UploadCaseFile( buildFolder + @"\batch.xml", ds, guid, "batch.xml"))
+                                throw new Exception(zalmetro.ErrorText);
 
                             //  CaseID, Name, Profile -> Release Batch...
                             if( zalmetro.ZALMETRO_ReleaseBatch( Convert.ToInt32(bCaseID), bName, bProfile ))
@@ -140,6 +143,12 @@ namespace RRMain
                                 evtLog.WriteEntry("Process: ReleaseBatch failed; '" + zalmetro.ErrorText + "'");
                             }
                         }
+                      }
+                      catch (Exception ex)
+                      {
+                        //  Leave this folder for the next pass and go on with the others...
+                        evtLog.WriteEntry("Process: folder " + buildFolder + " left; exception '" + ex.Message + "'", EventLogEntryType.Error);
+                      }
                     }
 
                     //  CLose the connection

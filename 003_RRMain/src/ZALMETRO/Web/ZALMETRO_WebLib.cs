@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Security;
 using System.Xml;
 
 using QXServices;
@@ -270,7 +271,10 @@ namespace ZALMETRO.Web
             {
                 strXML = ws.GetDocTypeFieldsXML(_docTypeID, _ccConnID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetFields: exception, rc='" + ex.Message + "'";
+            }
             return strXML;
         }
 
@@ -291,8 +295,10 @@ namespace ZALMETRO.Web
                     ds = dataStore.ToString();
                 }
             }
-            catch
-            {}
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetProcessDatastore: exception, rc='" + ex.Message + "'";
+            }
             return ds;
         }
 
@@ -304,7 +310,10 @@ namespace ZALMETRO.Web
             {
                 strXML = ws.GetStatusValuesXML(_ccConnID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetStatusValues: exception, rc='" + ex.Message + "'";
+            }
             return strXML;
         }
 
@@ -318,7 +327,10 @@ namespace ZALMETRO.Web
             {
                 strXML = ws.GetUserDocTypesXML(_ccUserID, _ccConnID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetUserDocTypes: exception, rc='" + ex.Message + "'";
+            }
             return strXML;
         }
 
@@ -332,7 +344,10 @@ namespace ZALMETRO.Web
             {
                 strXML = ws.GetUserQueuesXML(_ccUserID, true, _ccConnID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetUserQueues: exception, rc='" + ex.Message + "'";
+            }
             return strXML;
         }
 
@@ -387,7 +402,10 @@ namespace ZALMETRO.Web
                     profileNames = profileNames.Substring(1);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _ccErrTxt = "ZALMETRO_GetUserProfiles: exception, rc='" + ex.Message + "'";
+            }
 
             return profileNames;
         }
@@ -434,6 +452,8 @@ namespace ZALMETRO.Web
                     ZALMETRO_GetUserProfiles();
 
                 string ds = ZALMETRO_GetProcessDatastore(_dicProfiles[BatchProfile]);
+                if (ds == "")
+                    return false;
 
                 string strGUID = _fileGUID + ".batch";
                 dbg = "002";
@@ -444,12 +464,13 @@ namespace ZALMETRO.Web
                 //  Upload files...build PageList
                 foreach (string file in files.Split(',') )
                 {
-                    ZALMETRO_UploadCaseFile(file , ds, strGUID, "image." + pageCount);
+                    if (!ZALMETRO_UploadCaseFile(file , ds, strGUID, "image." + pageCount))
+                        return false;
 
                     pageList = pageList 
                         + "<Page><Number>" + pageCount + "</Number>"
                         + "<FileName>" +  "image." + pageCount + "</FileName>"
-                        + "<OriginalFileName>"  + file + "</OriginalFileName><FileType>TIFF</FileType></Page>"; 
+                        + "<OriginalFileName>"  + SecurityElement.Escape(file) + "</OriginalFileName><FileType>TIFF</FileType></Page>"; 
 
                     unIndexedPageList = unIndexedPageList 
                         + "<Page>" + pageCount++ + "</Page>";
@@ -458,17 +479,17 @@ namespace ZALMETRO.Web
                 dbg = "003";
                 // Do actual file
                 _batchXMLtemp =  "<ZALMETRO><Version>4.0</Version><Case><CaseInfo><Type>Batch</Type>"
-                    + "<Name>" + BatchName + "</Name>"
+                    + "<Name>" + SecurityElement.Escape(BatchName) + "</Name>"
                     + "<CaseID>" + CaseID + "</CaseID></CaseInfo>"
-                    + "<NextPageNumber>2</NextPageNumber><NextDocNumber>1</NextDocNumber><PageList>"
+                    + "<NextPageNumber>" + pageCount + "</NextPageNumber><NextDocNumber>1</NextDocNumber><PageList>"
                     + pageList
-                    + "</PageList><Batch><Name>" + BatchName + "</Name>"
-                    + "<Profile>" + BatchProfile + "</Profile>"
+                    + "</PageList><Batch><Name>" + SecurityElement.Escape(BatchName) + "</Name>"
+                    + "<Profile>" + SecurityElement.Escape(BatchProfile) + "</Profile>"
                     + "<ScanDate>" + DateTime.Now.ToString("yyyyMMddHHmmss") + "</ScanDate>"
                     + "<ReleaseDate>" + DateTime.Now.ToString("yyyyMMddHHmmss") + "</ReleaseDate>"
-                    + "<ScanUser>" + _ccUserName + "</ScanUser>"
-                    + "<ScanUserLogin>" + _ccUserName + "</ScanUserLogin>"
-                    + "<UserEmail>" + _ccUserEmail + "</UserEmail>"
+                    + "<ScanUser>" + SecurityElement.Escape(_ccUserName) + "</ScanUser>"
+                    + "<ScanUserLogin>" + SecurityElement.Escape(_ccUserName) + "</ScanUserLogin>"
+                    + "<UserEmail>" + SecurityElement.Escape(_ccUserEmail) + "</UserEmail>"
                     + "<BatchIndexes/></Batch><UnIndexedPages>"
                     + unIndexedPageList 
                     + "</UnIndexedPages><Documents/></Case></ZALMETRO>";
@@ -482,11 +503,15 @@ namespace ZALMETRO.Web
                 xNode.SelectSingleNode("Name").InnerText = BatchName;
 
                                     
-                //  Write to disk before upload...
-                _xZALMETRO.Save(@"c:\temp\batch.xml");
+                //  Write to a temporary file of its own before upload...
+                string batchFile = Path.GetTempFileName();
+                _xZALMETRO.Save(batchFile);
                     
                 //  Upload...
-                ZALMETRO_UploadCaseFile(@"c:\temp\batch.xml", ds, strGUID, "batch.xml");
+                bool uploaded = ZALMETRO_UploadCaseFile(batchFile, ds, strGUID, "batch.xml");
+                File.Delete(batchFile);
+                if (!uploaded)
+                    return false;
 
                 bool done = ZALMETRO_ReleaseBatch(CaseID, BatchName, BatchProfile);
 
@@ -502,8 +527,9 @@ namespace ZALMETRO.Web
             return ret;
         }
 
-        public void ZALMETRO_UploadCaseFile(string fileName, string UNCpath, string CaseDir, string FileToStore)
+        public bool ZALMETRO_UploadCaseFile(string fileName, string UNCpath, string CaseDir, string FileToStore)
         {
+            _ccErrTxt = "";
             try
             {
                 int fileSize = 0;
@@ -519,6 +545,7 @@ namespace ZALMETRO.Web
             {
                 _ccErrTxt = "ZALMETRO_UploadCaseFile: exception, rc='" + ex.Message + "'";
             }
+            return _ccErrTxt == "";
         }
 
         //private methods
@@ -537,6 +564,8 @@ namespace ZALMETRO.Web
                     f.Close();
                     theString = Convert.ToBase64String(pic, 0, pic.Length);
                 }
+                else
+                    _ccErrTxt = "B64File: file '" + fileName + "' does not exist";
             }
             catch (Exception ex)
             {
