@@ -70,16 +70,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ANonNumericLogLevelLeavesTheServiceRunningIdle()
+        public void ANonNumericLogLevelStopsTheServiceFromStarting()
         {
             string guid = Guid.NewGuid().ToString();
             string folder = Start("verbose", 1, guid);
 
             StubServer.Until(() => Logged(folder).Contains("OnStart: Exception caught"));
-            System.Threading.Thread.Sleep(3000);
+            StubServer.Until(() => !File.Exists(Path.Combine(folder, "service.lock")));
             Assert.DoesNotContain("Process: Begin", Logged(folder));
             Assert.True(Directory.Exists(Path.Combine(folder, "batches", guid)));
-            Stop(folder);
         }
 
         [Fact]

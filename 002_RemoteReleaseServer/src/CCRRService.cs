@@ -78,8 +78,8 @@ namespace RemoteReleaseServer
                 //LogLevel
                 string logLevel = System.Configuration.ConfigurationManager.AppSettings["LogLevel"];
                 _evtLog.WriteEntry("LogLevel=" + logLevel);
-                // A missing LogLevel setting converts to 0; non-numeric text throws, skipping the
-                // worker thread start, and the service keeps running idle.
+                // A missing LogLevel setting converts to 0; non-numeric text throws, and the
+                // service fails to start.
                 _iLogLevel = Convert.ToInt32(logLevel);
 
                 //Wake Interval
@@ -99,6 +99,7 @@ namespace RemoteReleaseServer
             catch (Exception ex)
             {
                 _evtLog.WriteEntry("OnStart: Exception caught; " + ex.Message, EventLogEntryType.Error);
+                throw;
             }
         }
 
