@@ -93,7 +93,7 @@ namespace ZALMETRO.Web
         public bool Index { get { return _ccIndex; } }
         public bool Verify { get { return _ccVerify; } }
 
-        public int ScanNumber { get { return _ccScanNumber; ; } }
+        public int ScanNumber { get { return _ccScanNumber; } }
         public int UserID { get { return _ccUserID; }}
         public int UsageID { get { return _ccUsageID; } }
         #endregion
@@ -281,16 +281,16 @@ namespace ZALMETRO.Web
         public string ZALMETRO_GetProcessDatastore(int _processID)
         {
             string ds = "";
-            object Repository = "";
-            object RepositoryType = "";
-            object UNCPath ="";
-            object MaintainRepository = "";
+            object FTPAddress = "";
+            object FTPUser = "";
+            object FTPPassword ="";
+            object UseHTTP = "";
             object dataStore ="";
             
             try
             {
-                if ( ws.GetProcessDataStoreWS(_processID, ref Repository, ref RepositoryType, 
-                    ref UNCPath, ref dataStore, ref MaintainRepository, _ccConnID, ref _ccErrTxt) )
+                if ( ws.GetProcessDataStoreWS(_processID, ref FTPAddress, ref FTPUser, 
+                    ref FTPPassword, ref dataStore, ref UseHTTP, _ccConnID, ref _ccErrTxt) )
                 {
                     ds = dataStore.ToString();
                 }
@@ -513,12 +513,7 @@ namespace ZALMETRO.Web
                 if (!uploaded)
                     return false;
 
-                bool done = ZALMETRO_ReleaseBatch(CaseID, BatchName, BatchProfile);
-
-                if (done)
-                {
-                    ret = true;
-                }
+                ret = ZALMETRO_ReleaseBatch(CaseID, BatchName, BatchProfile);
             }
             catch (Exception ex)
             {
