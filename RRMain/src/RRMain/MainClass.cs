@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
 using System.Xml;
@@ -56,9 +55,6 @@ namespace RRMain
 
                 if (batchFolders.Count > 0)
                 {
-                    //List all user Profiles
-                    Dictionary<String, int> dicProfiles = new Dictionary<string, int>();
-                    
                     //Get URL
                     string serverPath = configDoc.SelectSingleNode("RRS/ZALMETRO/Login/URL").InnerText;
                     if (serverPath.Substring(serverPath.Length-1, 1) != "/")
@@ -97,10 +93,10 @@ namespace RRMain
                             evtLog.WriteEntry("Process: Currently processing folder " + buildFolder);
 
                             //Retrieve Ccaseid, Name from xml filew batch.xml
-                            XmlTextReader xCout = new XmlTextReader(buildFolder + @"\batch.xml");
+                            XmlTextReader batchReader = new XmlTextReader(buildFolder + @"\batch.xml");
                             xZALMETRO = new System.Xml.XmlDocument();
-                            try { xZALMETRO.Load(xCout); }
-                            finally { xCout.Close(); xCout = null; }
+                            try { xZALMETRO.Load(batchReader); }
+                            finally { batchReader.Close(); batchReader = null; }
 
                             string bCaseID = xZALMETRO.SelectSingleNode("ZALMETRO/Case/CaseInfo/CaseID").InnerText;
                             string bName =  xZALMETRO.SelectSingleNode("ZALMETRO/Case/CaseInfo/Name").InnerText;
